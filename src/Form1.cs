@@ -40,14 +40,13 @@ namespace WindowsApplication1
             save.FileName = "";
             save.Filter = "FXP Files (*.FXP)|*.FXP";
             save.Title = "Open";
-            save.ShowDialog();
+            if (save.ShowDialog() != DialogResult.OK) return;
             try
             {
-                StreamReader sr = new StreamReader(save.FileName);
-                RichTextBox1.Text = sr.ReadToEnd();
-                sr.Close();
+                using (StreamReader sr = new StreamReader(save.FileName))
+                    RichTextBox1.Text = sr.ReadToEnd();
             }catch (Exception ex)
-            { }
+            { Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error"); }
         }
 
         private void OpenToolStripMenuItem1_Click(object sender, System.EventArgs e)
@@ -56,14 +55,13 @@ namespace WindowsApplication1
             save.FileName = "";
             save.Filter = "FXP Files (*.FXP)|*.FXP";
             save.Title = "Open";
-            save.ShowDialog();
+            if (save.ShowDialog() != DialogResult.OK) return;
             try
             {
-                StreamReader sr = new StreamReader(save.FileName);
-                RichTextBox1.Text = sr.ReadToEnd();
-                sr.Close();
+                using (StreamReader sr = new StreamReader(save.FileName))
+                    RichTextBox1.Text = sr.ReadToEnd();
             }catch(Exception ex)
-            { }
+            { Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error"); }
         }
 
         private void ToolStripButton3_Click(object sender, System.EventArgs e)
@@ -72,14 +70,13 @@ namespace WindowsApplication1
             save.FileName = "";
             save.Filter = "FXP Files (*.FXP)|*.FXP";
             save.Title = "Save";
-            save.ShowDialog();
+            if (save.ShowDialog() != DialogResult.OK) return;
             try
             {
-                StreamWriter sw = new StreamWriter(save.FileName);
-                sw.Write(RichTextBox1.Text);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(save.FileName))
+                    sw.Write(RichTextBox1.Text);
             }catch(Exception ex)
-            { }
+            { Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error"); }
         }
 
       
@@ -94,14 +91,13 @@ namespace WindowsApplication1
             save.FileName = "";
             save.Filter = "FXP Files (*.FXP)|*.FXP";
             save.Title = "Save";
-            save.ShowDialog();
+            if (save.ShowDialog() != DialogResult.OK) return;
             try
             {
-                StreamWriter sw = new StreamWriter(save.FileName);
-                sw.Write(RichTextBox1.Text);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(save.FileName))
+                    sw.Write(RichTextBox1.Text);
             }catch(Exception ex)
-            { }
+            { Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error"); }
         }
 
         private void ToolStripButton4_Click(object sender, System.EventArgs e)
@@ -110,14 +106,13 @@ namespace WindowsApplication1
             save.FileName = "";
             save.Filter = "FXP Files (*.FXP)|*.FXP";
             save.Title = "Save";
-            save.ShowDialog();
+            if (save.ShowDialog() != DialogResult.OK) return;
             try
             {
-                StreamWriter sw = new StreamWriter(save.FileName);
-                sw.Write(RichTextBox1.Text);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(save.FileName))
+                    sw.Write(RichTextBox1.Text);
             }catch(Exception ex)
-            { }
+            { Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error"); }
         }
 
         private void SaveAsToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -126,14 +121,13 @@ namespace WindowsApplication1
             save.FileName = "";
             save.Filter = "FXP Files (*.FXP)|*.FXP";
             save.Title = "Save";
-            save.ShowDialog();
+            if (save.ShowDialog() != DialogResult.OK) return;
             try
             {
-                StreamWriter sw = new StreamWriter(save.FileName);
-                sw.Write(RichTextBox1.Text);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(save.FileName))
+                    sw.Write(RichTextBox1.Text);
             }catch(Exception ex)
-            { }
+            { Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error"); }
         }
 
         private void AboutToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -174,7 +168,7 @@ namespace WindowsApplication1
 
         private void DeleteToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            RichTextBox1.Clear();
+            RichTextBox1.SelectedText = "";
         }
 
         private void SelectAllToolStripMenuItem_Click(object sender, System.EventArgs e)

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -36,25 +37,27 @@ namespace WindowsApplication1
             Directory.Delete(dir, true);
         }
 
-        // Clicks item and answers the modal dialog it opens: types fileName (if any) into the empty
-        // file-name box, presses the button named button, and returns the dialog's title (null if none opened).
-        string Answer(ToolStripItem item, string fileName, string button)
+        // Clicks item and answers each modal dialog it opens in turn: types fileName (if any) into the first one's
+        // empty file-name box, presses the next of buttons (or closes a dialog beyond them) and returns their titles.
+        string[] Answer(ToolStripItem item, string fileName, params string[] buttons)
         {
-            string title = null;
+            var answered = new List<Form>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form && !answered.Contains(f));
                 if (dialog == null) return;
-                timer.Stop();
-                title = dialog.Text;
+                answered.Add(dialog);
                 var controls = dialog.Controls.Cast<Control>().ToList();
-                if (fileName != null) controls.OfType<ComboBox>().First(c => c.Text == "").Text = fileName;
-                controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+                if (fileName != null && answered.Count == 1) controls.OfType<ComboBox>().First(c => c.Text == "").Text = fileName;
+                // Pressed after this tick returns, so that the ticks go on while a dialog that the press opens is shown.
+                MethodInvoker press = dialog.Close;
+                if (answered.Count <= buttons.Length) press = controls.OfType<Button>().First(b => b.Text == buttons[answered.Count - 1]).PerformClick;
+                dialog.BeginInvoke(press);
             };
             timer.Start();
             item.PerformClick();
             timer.Dispose();
-            return title;
+            return answered.Select(f => f.Text).ToArray();
         }
 
         [Test]
@@ -77,16 +80,16 @@ namespace WindowsApplication1
             File.WriteAllText(Path.Combine(dir, "a.FXP"), "alpha preset");
             File.WriteAllText(Path.Combine(dir, "b.FXP"), "beta preset");
 
-            Assert.AreEqual("Open", Answer(toolbar.Items["ToolStripButton2"], Path.Combine(dir, "a.FXP"), "Open"));
+            Assert.AreEqual(new[] { "Open" }, Answer(toolbar.Items["ToolStripButton2"], Path.Combine(dir, "a.FXP"), "Open"));
             Assert.AreEqual("alpha preset", editor.Text);
             Answer(file.DropDownItems["OpenToolStripMenuItem1"], Path.Combine(dir, "b.FXP"), "Open");
             Assert.AreEqual("beta preset", editor.Text);
-            Answer(toolbar.Items["ToolStripButton2"], null, "Cancel");
+            Assert.AreEqual(new[] { "Open" }, Answer(toolbar.Items["ToolStripButton2"], null, "Cancel"));
             Assert.AreEqual("beta preset", editor.Text);
         }
 
         [Test]
-        public void EverySaveWritesTheEditorTextAndCancelWritesNothing()
+        public void EverySaveWritesTheEditorTextOrShowsWhyNotAndCancelWritesNothing()
         {
             ToolStripItem[] saves = {
                 toolbar.Items["ToolStripButton3"], toolbar.Items["ToolStripButton4"],
@@ -95,18 +98,20 @@ namespace WindowsApplication1
             foreach (ToolStripItem save in saves)
             {
                 string path = Path.Combine(dir, save.Name + ".FXP");
-                Assert.AreEqual("Save", Answer(save, path, "Save"), save.Name);
+                Assert.AreEqual(new[] { "Save" }, Answer(save, path, "Save"), save.Name);
                 Assert.AreEqual(editor.Text, File.ReadAllText(path), save.Name);
+                // A folder that doesn't exist can't be written to: the error is shown, not dropped.
+                Assert.AreEqual(new[] { "Save", "Error" }, Answer(save, Path.Combine(dir, "missing", "x.FXP"), "Save", "OK"), save.Name);
             }
-            Answer(saves[0], null, "Cancel");
+            Assert.AreEqual(new[] { "Save" }, Answer(saves[0], null, "Cancel"));
             Assert.AreEqual(saves.Length, Directory.GetFiles(dir).Length);
         }
 
         [Test]
         public void AboutFromMenuAndToolbarShowsAboutUs()
         {
-            Assert.AreEqual("About Us", Answer(help.DropDownItems["AboutToolStripMenuItem"], null, "OK"));
-            Assert.AreEqual("About Us", Answer(toolbar.Items["ToolStripButton5"], null, "OK"));
+            Assert.AreEqual(new[] { "About Us" }, Answer(help.DropDownItems["AboutToolStripMenuItem"], null, "OK"));
+            Assert.AreEqual(new[] { "About Us" }, Answer(toolbar.Items["ToolStripButton5"], null, "OK"));
         }
 
         [Test]
@@ -140,10 +145,11 @@ namespace WindowsApplication1
         }
 
         [Test]
-        public void DeleteEmptiesTheEditor()
+        public void DeleteRemovesOnlyTheSelection()
         {
+            editor.Select(0, 4);
             edit.DropDownItems["DeleteToolStripMenuItem"].PerformClick();
-            Assert.AreEqual("", editor.Text);
+            Assert.AreEqual("EDITOR BY SAMPLE.AUTHOR", editor.Text);
         }
 
         [Test]
