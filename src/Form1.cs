@@ -36,14 +36,14 @@ namespace WindowsApplication1
 
         private void ToolStripButton2_Click_1(object sender, System.EventArgs e)
         {
-            OpenFileDialog save = new OpenFileDialog();
-            save.FileName = "";
-            save.Filter = "FXP Files (*.FXP)|*.FXP";
-            save.Title = "Open";
-            if (save.ShowDialog() != DialogResult.OK) return;
+            OpenFileDialog open = new OpenFileDialog();
+            open.FileName = "";
+            open.Filter = "FXP Files (*.FXP)|*.FXP";
+            open.Title = "Open";
+            if (open.ShowDialog() != DialogResult.OK) return;
             try
             {
-                using (StreamReader sr = new StreamReader(save.FileName))
+                using (StreamReader sr = new StreamReader(open.FileName))
                     RichTextBox1.Text = sr.ReadToEnd();
             }catch (Exception ex)
             { Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error"); }
@@ -51,14 +51,14 @@ namespace WindowsApplication1
 
         private void OpenToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
-            OpenFileDialog save = new OpenFileDialog();
-            save.FileName = "";
-            save.Filter = "FXP Files (*.FXP)|*.FXP";
-            save.Title = "Open";
-            if (save.ShowDialog() != DialogResult.OK) return;
+            OpenFileDialog open = new OpenFileDialog();
+            open.FileName = "";
+            open.Filter = "FXP Files (*.FXP)|*.FXP";
+            open.Title = "Open";
+            if (open.ShowDialog() != DialogResult.OK) return;
             try
             {
-                using (StreamReader sr = new StreamReader(save.FileName))
+                using (StreamReader sr = new StreamReader(open.FileName))
                     RichTextBox1.Text = sr.ReadToEnd();
             }catch(Exception ex)
             { Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error"); }
