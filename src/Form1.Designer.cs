@@ -50,12 +50,12 @@ public partial class Form1 : global::System.Windows.Forms.Form {
         this.ToolStripSeparator3 = new global::System.Windows.Forms.ToolStripSeparator();
         this.ToolStripSeparator4 = new global::System.Windows.Forms.ToolStripSeparator();
         this.RichTextBox1 = new global::System.Windows.Forms.RichTextBox();
-        this.U = new global::System.Windows.Forms.TabPage();
+        this.EffectTabPage = new global::System.Windows.Forms.TabPage();
         this.SelectAllToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
         this.ToolStrip3.SuspendLayout();
         this.MenuStrip1.SuspendLayout();
         this.TabControl1.SuspendLayout();
-        this.U.SuspendLayout();
+        this.EffectTabPage.SuspendLayout();
         this.SuspendLayout();
         //
         //StatusStrip1
@@ -227,7 +227,7 @@ public partial class Form1 : global::System.Windows.Forms.Form {
         //
         //TabControl1
         //
-        this.TabControl1.Controls.Add(this.U);
+        this.TabControl1.Controls.Add(this.EffectTabPage);
         this.TabControl1.Location = new global::System.Drawing.Point(0, 51);
         this.TabControl1.Name = "TabControl1";
         this.TabControl1.SelectedIndex = 0;
@@ -282,16 +282,16 @@ public partial class Form1 : global::System.Windows.Forms.Form {
         this.RichTextBox1.TabIndex = 0;
         this.RichTextBox1.Text = "FXP EDITOR BY SAMPLE.AUTHOR";
         //
-        //U
+        //EffectTabPage
         //
-        this.U.Controls.Add(this.RichTextBox1);
-        this.U.Location = new global::System.Drawing.Point(4, 22);
-        this.U.Name = "U";
-        this.U.Padding = new global::System.Windows.Forms.Padding(3);
-        this.U.Size = new global::System.Drawing.Size(590, 296);
-        this.U.TabIndex = 0;
-        this.U.Text = "Effect";
-        this.U.UseVisualStyleBackColor = true;
+        this.EffectTabPage.Controls.Add(this.RichTextBox1);
+        this.EffectTabPage.Location = new global::System.Drawing.Point(4, 22);
+        this.EffectTabPage.Name = "EffectTabPage";
+        this.EffectTabPage.Padding = new global::System.Windows.Forms.Padding(3);
+        this.EffectTabPage.Size = new global::System.Drawing.Size(590, 296);
+        this.EffectTabPage.TabIndex = 0;
+        this.EffectTabPage.Text = "Effect";
+        this.EffectTabPage.UseVisualStyleBackColor = true;
         //
         //SelectAllToolStripMenuItem
         //
@@ -320,7 +320,7 @@ public partial class Form1 : global::System.Windows.Forms.Form {
         this.MenuStrip1.ResumeLayout(false);
         this.MenuStrip1.PerformLayout();
         this.TabControl1.ResumeLayout(false);
-        this.U.ResumeLayout(false);
+        this.EffectTabPage.ResumeLayout(false);
         this.ResumeLayout(false);
         this.PerformLayout();
     }
@@ -676,14 +676,14 @@ public partial class Form1 : global::System.Windows.Forms.Form {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set { _ToolStripSeparator4 = value; }
     }
-    private global::System.Windows.Forms.TabPage _U;
+    private global::System.Windows.Forms.TabPage _EffectTabPage;
 
-    internal virtual global::System.Windows.Forms.TabPage U {
+    internal virtual global::System.Windows.Forms.TabPage EffectTabPage {
         [global::System.Diagnostics.DebuggerNonUserCode()]
-        get { return _U; }
+        get { return _EffectTabPage; }
         [global::System.Diagnostics.DebuggerNonUserCode()]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-        set { _U = value; }
+        set { _EffectTabPage = value; }
     }
     private global::System.Windows.Forms.RichTextBox _RichTextBox1;
 
